@@ -2,7 +2,6 @@
 namespace FTOptix.OPCUAServer { }
 namespace FTOptix.CoreBase { }
 namespace FTOptix.WebUI { }
-namespace FTOptix.HMIProject { }
 namespace FTOptix.EventLogger { }
 namespace FTOptix.Report { }
 namespace FTOptix.Recipe { }
